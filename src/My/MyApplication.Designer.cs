@@ -1,0 +1,14 @@
+namespace PSGetCommandLine.My
+{
+    /// <summary>
+    /// The application class
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("MyTemplate", "10.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+    internal class MyApplication : Microsoft.VisualBasic.ApplicationServices.ApplicationBase
+    {
+        public MyApplication()
+        {
+        }
+    }
+}
