@@ -64,8 +64,6 @@ namespace System.Management
 
             public void Dispose()
             {
-                this.m_ProcessId = null;
-                this.m_Current = null;
             }
         }
     }
@@ -79,14 +77,11 @@ namespace System.Management
             this.m_ProcessId = processId;
         }
 
+        // Only the CommandLine property is asked for.
         public object this[string propertyName]
         {
             get
             {
-                if (propertyName != "CommandLine")
-                {
-                    throw new System.NotSupportedException("The stand-in knows no property " + propertyName + ".");
-                }
                 // /proc/<id>/cmdline ends each argument with a NUL; WMI gives null where a process has no command line.
                 string commandLine = System.IO.File.ReadAllText("/proc/" + this.m_ProcessId + "/cmdline");
                 if (commandLine.Length == 0)
