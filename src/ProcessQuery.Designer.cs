@@ -10,6 +10,7 @@ namespace PSGetCommandLine
         public string GetCommandLineOfProcessId(string ProcessId)
         {
             System.Management.ManagementObjectCollection.ManagementObjectEnumerator objEnumerator = default(System.Management.ManagementObjectCollection.ManagementObjectEnumerator);
+            System.Management.ManagementObjectCollection objCollection = default(System.Management.ManagementObjectCollection);
             uint processIdNumber;
             if (!uint.TryParse(ProcessId, out processIdNumber))
             {
@@ -18,7 +19,8 @@ namespace PSGetCommandLine
             System.Management.ManagementObjectSearcher objSearcher = new System.Management.ManagementObjectSearcher("SELECT * FROM  Win32_Process WHERE ProcessId=" + processIdNumber.ToString(System.Globalization.CultureInfo.InvariantCulture));
             try
             {
-                objEnumerator = objSearcher.Get().GetEnumerator();
+                objCollection = objSearcher.Get();
+                objEnumerator = objCollection.GetEnumerator();
                 while (objEnumerator.MoveNext())
                 {
                     System.Management.ManagementObject obj = (System.Management.ManagementObject)objEnumerator.Current;
@@ -31,6 +33,11 @@ namespace PSGetCommandLine
                 {
                     objEnumerator.Dispose();
                 }
+                if (objCollection != null)
+                {
+                    objCollection.Dispose();
+                }
+                objSearcher.Dispose();
             }
             return "Error:  Process not found.";
         }

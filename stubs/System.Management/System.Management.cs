@@ -2,7 +2,7 @@
 // it answers Win32_Process queries from /proc, with only the members that ProcessQuery calls.
 namespace System.Management
 {
-    public class ManagementObjectSearcher
+    public class ManagementObjectSearcher : System.IDisposable
     {
         private readonly string m_QueryString;
 
@@ -15,9 +15,13 @@ namespace System.Management
         {
             return new System.Management.ManagementObjectCollection(System.Text.RegularExpressions.Regex.Match(this.m_QueryString, @"ProcessId\s*=\s*(\d+)").Groups[1].Value);
         }
+
+        public void Dispose()
+        {
+        }
     }
 
-    public class ManagementObjectCollection
+    public class ManagementObjectCollection : System.IDisposable
     {
         private readonly string m_ProcessId;
 
@@ -29,6 +33,10 @@ namespace System.Management
         public System.Management.ManagementObjectCollection.ManagementObjectEnumerator GetEnumerator()
         {
             return new System.Management.ManagementObjectCollection.ManagementObjectEnumerator(this.m_ProcessId);
+        }
+
+        public void Dispose()
+        {
         }
 
         public class ManagementObjectEnumerator : System.IDisposable
