@@ -5,13 +5,18 @@ namespace PSGetCommandLine.Tests
         [Xunit.Fact]
         public void GivesTheCommandLineOfARunningProcess()
         {
-            System.Diagnostics.ProcessStartInfo startInfo = new System.Diagnostics.ProcessStartInfo("/bin/sleep", "60");
+            System.Diagnostics.ProcessStartInfo startInfo = new System.Diagnostics.ProcessStartInfo("/bin/cat", "-");
             startInfo.UseShellExecute = false;
+            startInfo.RedirectStandardInput = true;
+            startInfo.RedirectStandardOutput = true;
             System.Diagnostics.Process child = System.Diagnostics.Process.Start(startInfo);
             try
             {
+                // Once cat echoes a line, the child runs its own program and no longer the forked test host.
+                child.StandardInput.WriteLine("ready");
+                Xunit.Assert.Equal("ready", child.StandardOutput.ReadLine());
                 string commandLine = new PSGetCommandLine.ProcessQuery().GetCommandLineOfProcessId(child.Id.ToString(System.Globalization.CultureInfo.InvariantCulture));
-                Xunit.Assert.Equal("/bin/sleep 60", commandLine);
+                Xunit.Assert.Equal("/bin/cat -", commandLine);
             }
             finally
             {
