@@ -9,8 +9,8 @@ namespace PSGetCommandLine
 
         public string GetCommandLineOfProcessId(string ProcessId)
         {
-            System.Management.ManagementObjectCollection.ManagementObjectEnumerator objEnumerator = default(System.Management.ManagementObjectCollection.ManagementObjectEnumerator);
-            System.Management.ManagementObjectCollection objCollection = default(System.Management.ManagementObjectCollection);
+            System.Management.ManagementObjectCollection.ManagementObjectEnumerator objEnumerator = null;
+            System.Management.ManagementObjectCollection objCollection = null;
             uint processIdNumber;
             if (!uint.TryParse(ProcessId, out processIdNumber))
             {
